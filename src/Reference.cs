@@ -1,7 +1,7 @@
 namespace WebApplication1.it.brarerel.sdmx {
-    /// <Summary>
+    /// <summary>
     ///   Handles the NSIStdV20ServiceSoap Service
-    /// </Summary>
+    /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class NSIStdV20ServiceSoapClient : System.ServiceModel.ClientBase<NSIStdV20ServiceSoap>, NSIStdV20ServiceSoap {
